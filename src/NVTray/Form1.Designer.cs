@@ -10,6 +10,24 @@ namespace NVTray
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -279,7 +297,7 @@ namespace NVTray
             this.OGLMipmapsautoToolStripMenuItem.Name = "OGLMipmapsautoToolStripMenuItem";
             this.OGLMipmapsautoToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
             this.OGLMipmapsautoToolStripMenuItem.Text = "Application";
-            this.OGLMipmapsautoToolStripMenuItem.Click += new System.EventHandler(this.OGLMipmapsautoToolStripMenuItem_Click);
+            this.OGLMipmapsautoToolStripMenuItem.Click += new System.EventHandler(this.D3DMipmapsautoToolStripMenuItem_Click);
             // 
             // OGLMipmapstoolStripSeparator
             // 
@@ -291,14 +309,14 @@ namespace NVTray
             this.OGLMipmapsforceBilinearToolStripMenuItem.Name = "OGLMipmapsforceBilinearToolStripMenuItem";
             this.OGLMipmapsforceBilinearToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
             this.OGLMipmapsforceBilinearToolStripMenuItem.Text = "Bilinear";
-            this.OGLMipmapsforceBilinearToolStripMenuItem.Click += new System.EventHandler(this.OGLMipmapsforceBilinearToolStripMenuItem_Click);
+            this.OGLMipmapsforceBilinearToolStripMenuItem.Click += new System.EventHandler(this.D3DMipmapsbilinearToolStripMenuItem_Click);
             // 
             // OGLMipmapsforceTrilinearToolStripMenuItem
             // 
             this.OGLMipmapsforceTrilinearToolStripMenuItem.Name = "OGLMipmapsforceTrilinearToolStripMenuItem";
             this.OGLMipmapsforceTrilinearToolStripMenuItem.Size = new System.Drawing.Size(145, 22);
             this.OGLMipmapsforceTrilinearToolStripMenuItem.Text = "Trilinear";
-            this.OGLMipmapsforceTrilinearToolStripMenuItem.Click += new System.EventHandler(this.OGLMipmapsforceTrilinearToolStripMenuItem_Click);
+            this.OGLMipmapsforceTrilinearToolStripMenuItem.Click += new System.EventHandler(this.D3DMipmapstrilinearToolStripMenuItem_Click);
             // 
             // OptimizationstoolStripMenuItemOGL
             // 
@@ -1470,7 +1488,7 @@ namespace NVTray
             this.exitNVTrayToolStripMenuItem.Name = "exitNVTrayToolStripMenuItem";
             this.exitNVTrayToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
             this.exitNVTrayToolStripMenuItem.Text = "E&xit";
-            this.exitNVTrayToolStripMenuItem.Click += new System.EventHandler(this.exitNVTrayToolStripMenuItem_Click);
+            this.exitNVTrayToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // settingsToolStripMenuItem
             // 
@@ -1496,7 +1514,7 @@ namespace NVTray
             this.displayPropertiesToolStripMenuItem1.Name = "displayPropertiesToolStripMenuItem1";
             this.displayPropertiesToolStripMenuItem1.Size = new System.Drawing.Size(230, 22);
             this.displayPropertiesToolStripMenuItem1.Text = "&Display Properties";
-            this.displayPropertiesToolStripMenuItem1.Click += new System.EventHandler(this.displayPropertiesToolStripMenuItem1_Click);
+            this.displayPropertiesToolStripMenuItem1.Click += new System.EventHandler(this.displayPropertiesToolStripMenuItem_Click);
             // 
             // toolStripMenuItemRunatStartup
             // 
@@ -1545,7 +1563,7 @@ namespace NVTray
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(62, 20);
             this.aboutToolStripMenuItem.Text = "&About...";
-            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutNVTrayToolStripMenuItem_Click);
             // 
             // groupBoxAdvancedTweaks
             // 
@@ -1681,5 +1699,160 @@ namespace NVTray
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.Windows.Forms.NotifyIcon notifyIcon1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem openGLToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLLevelOfDetailToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLHighQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLMediumQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLLowQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLMipmapstoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLMipmapsautoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator OGLMipmapstoolStripSeparator;
+        private System.Windows.Forms.ToolStripMenuItem OGLMipmapsforceBilinearToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLMipmapsforceTrilinearToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OptimizationstoolStripMenuItemOGL;
+        private System.Windows.Forms.ToolStripMenuItem trilinearToolStripMenuItemOGL;
+        private System.Windows.Forms.ToolStripMenuItem anisoMipFilterToolStripMenuItemOGL;
+        private System.Windows.Forms.ToolStripMenuItem anisoSampleToolStripMenuItemOGL;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripMenuItem OGLdisableAllOptsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLVsyncToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLVsyncDefaultOntoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLVsyncDefaultOffToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OGLVsyncAlwaysOfftoolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator OGLVsyncToolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem TripleBufferToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        private System.Windows.Forms.ToolStripMenuItem S3TCToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem textureSharpeningToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem direct3DToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DLevelOfDetailToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DhighQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DmediumQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DlowQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DMipmapstoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DMipmapsautoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator D3DMipmapstoolStripSeparator;
+        private System.Windows.Forms.ToolStripMenuItem D3DMipmapsbilinearToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DMipmapstrilinearToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem OptimizationstoolStripMenuItemD3D;
+        private System.Windows.Forms.ToolStripMenuItem TrilineartoolStripMenuItemD3D;
+        private System.Windows.Forms.ToolStripMenuItem AnisoMipFiltertoolStripMenuItemD3D;
+        private System.Windows.Forms.ToolStripMenuItem AnisoSampletoolStripMenuItemD3D;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripMenuItem D3DenableAllOptsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DVsyncToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DVsyncAppToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator D3DVsyncToolStripSeparator;
+        private System.Windows.Forms.ToolStripMenuItem D3DVsyncEnabledToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem D3DVsyncDisabledToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
+        private System.Windows.Forms.ToolStripMenuItem NegLODClamptoolStripMenuItemD3D;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem imageSettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem highQualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem qualityToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem performanceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem highPerformanceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem antiAliasingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAapplicationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator AAtoolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem AAoffToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx2ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx2sstoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx2QToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx4ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx4GammaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx49TToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx4SToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx4ssToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx6SToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx8SToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx8ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx16ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AAx16OGSSToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem anisotropicFilteringToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AFapplicationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator AFtoolStripSeparator;
+        private System.Windows.Forms.ToolStripMenuItem AFoffToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AFx2ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AFx4ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AFx8ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AFx16ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem hardwareToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem setCoolbits3ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem setCoolbits1AToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SLIModestoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem SLIautoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem splitFrameRenderingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem alternateFrameRenderingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem alternateFrameRendering2ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem singleGPURenderingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sLIAntialiasingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enableFanControlToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem RefreshOverridestoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem x86475HzToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enableVMRToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem colorsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ProfilestoolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem displayPropertiesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem nVidiaCPtoolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem desktopManagerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem GPUDescriptionToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutNVTrayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Button buttonRestoreDefaults;
+        private System.Windows.Forms.CheckBox checkBoxLargeSystemCache;
+        private System.Windows.Forms.CheckBox checkBoxClearPagefile;
+        private System.Windows.Forms.CheckBox checkBoxDisablePaging;
+        private System.Windows.Forms.CheckBox checkBoxAutoRestartShell;
+        private System.Windows.Forms.Button buttonEnableAll;
+        private System.Windows.Forms.CheckBox checkBoxOpenGLAccel;
+        private System.Windows.Forms.CheckBox checkBoxGLSLShaders;
+        private System.Windows.Forms.CheckBox checkBoxDefaultSwapInterval;
+        private System.Windows.Forms.CheckBox checkBoxOverscanShift;
+        private System.Windows.Forms.CheckBox checkBoxForceTV;
+        private System.Windows.Forms.CheckBox checkBoxVMR;
+        private System.Windows.Forms.CheckBox checkBoxTwinView;
+        private System.Windows.Forms.CheckBox checkBoxGPUThreshold;
+        private System.Windows.Forms.CheckBox checkBoxActiveClocking;
+        private System.Windows.Forms.CheckBox checkBoxFanControl;
+        private System.Windows.Forms.CheckBox checkBoxAdditionalInfo;
+        private System.Windows.Forms.CheckBox checkBoxAGPSettings;
+        private System.Windows.Forms.CheckBox checkBoxOverrides;
+        private System.Windows.Forms.CheckBox checkBoxDebugging;
+        private System.Windows.Forms.TextBox textBoxVideo;
+        private System.Windows.Forms.ComboBox comboBoxCoolbits;
+        private System.Windows.Forms.Label labelVideo;
+        private System.Windows.Forms.CheckBox checkBoxAppProfiles;
+        private System.Windows.Forms.CheckBox checkBoxStereoViewer;
+        private System.Windows.Forms.CheckBox checkBoxShowAllViewerTypes;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitNVTrayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem advancedWindowsTweaksToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem displayPropertiesToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemRunatStartup;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripMenuItem showVideo0RegKeyToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem INFViewerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem nVTrayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.GroupBox groupBoxAdvancedTweaks;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.GroupBox groupBoxOpenGL;
+        private System.Windows.Forms.GroupBox groupBoxnViewDisplay;
+        private System.Windows.Forms.GroupBox groupBoxOverclocking;
+        private System.Windows.Forms.GroupBox groupBoxMenusPages;
+        private System.Windows.Forms.GroupBox groupBox3DStereo;
     }
 }
