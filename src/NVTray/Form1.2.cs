@@ -459,5 +459,183 @@ public partial class Form1 : System.Windows.Forms.Form
 			key.SetValue("Ogl_DefaultSwapInterval", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
 			key.Close();
 		}
+		private void OGLVsyncDefaultOffToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key.SetValue("Ogl_DefaultSwapInterval", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key.Close();
+		}
+		
+		
+		// Texture filtering - Advanced Optimizations (OGL)
+		private void trilinearToolStripMenuItemOGL_Click(object sender, System.EventArgs e)
+		{
+			if (this.trilinearToolStripMenuItemOGL.Checked == false)
+			{
+				this.trilinearToolStripMenuItemOGL.Checked = true;
+				RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+				key.SetValue("Ogl_563A95F1", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+				key.Close();
+				return;
+			}
+			this.trilinearToolStripMenuItemOGL.Checked = false;
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("Ogl_563A95F1", new byte[] { 180, 140, 25, 52 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void anisoMipFilterToolStripMenuItemOGL_Click(object sender, System.EventArgs e)
+		{
+			if (this.anisoMipFilterToolStripMenuItemOGL.Checked == false)
+			{
+				this.anisoMipFilterToolStripMenuItemOGL.Checked = true;
+				RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+				key.SetValue("Ogl_01887890", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
+				key.Close();
+				return;
+			}
+			this.anisoMipFilterToolStripMenuItemOGL.Checked = false;
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("Ogl_01887890", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void anisoSampleToolStripMenuItemOGL_Click(object sender, System.EventArgs e)
+		{
+			if (this.anisoSampleToolStripMenuItemOGL.Checked == false)
+			{
+				this.anisoSampleToolStripMenuItemOGL.Checked = true;
+				RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+				key.SetValue("Ogl_1190801a", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
+				key.Close();
+				return;
+			}
+			this.anisoSampleToolStripMenuItemOGL.Checked = false;
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("Ogl_1190801a", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void OGLdisableAllOptsToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey Tri_key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			Tri_key.SetValue("Ogl_563A95F1", new byte[] { 180, 140, 25, 52 }, RegistryValueKind.Binary);
+			Tri_key.Close();
+			RegistryKey A1_key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			A1_key.SetValue("Ogl_01887890", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			A1_key.Close();
+			RegistryKey A2_key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			A2_key.SetValue("Ogl_1190801a", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			A2_key.Close();
+		}
+		
+		
+		// Triple buffering, S3TC quality, texture sharpening (OGL)
+		private void TripleBufferToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if (this.TripleBufferToolStripMenuItem.Checked == false)
+			{
+				this.TripleBufferToolStripMenuItem.Checked = true;
+				RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+				key.SetValue("Ogl_TripleBuffer", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
+				key.Close();
+				return;
+			}
+			this.TripleBufferToolStripMenuItem.Checked = false;
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("Ogl_TripleBuffer", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void DXT3ToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if (this.S3TCToolStripMenuItem.Checked == false)
+			{
+				this.S3TCToolStripMenuItem.Checked = true;
+				RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+				key.SetValue("OGL_S3TCQuality", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
+				key.Close();
+				return;
+			}
+			this.S3TCToolStripMenuItem.Checked = false;
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("OGL_S3TCQuality", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void textureSharpeningToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if (this.textureSharpeningToolStripMenuItem.Checked == false)
+			{
+				this.textureSharpeningToolStripMenuItem.Checked = true;
+				RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+				key.SetValue("OGL_TexSharpen", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
+				key.Close();
+				return;
+			}
+			this.textureSharpeningToolStripMenuItem.Checked = false;
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("OGL_TexSharpen", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		
+		// SLI rendering modes, each turning SLI antialiasing off
+		private void SLIautoToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key.SetValue("D3DOGL_67207556", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key.Close();
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void splitFrameRenderingToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key.SetValue("D3DOGL_67207556", new byte[] { 2, 0, 0, 0 }, RegistryValueKind.Binary);
+			key.Close();
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void alternateFrameRenderingToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key.SetValue("D3DOGL_67207556", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
+			key.Close();
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void alternateFrameRendering2ToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key.SetValue("D3DOGL_67207556", new byte[] { 1, 0, 67, 2 }, RegistryValueKind.Binary);
+			key.Close();
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void singleGPURenderingToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key.SetValue("D3DOGL_67207556", new byte[] { 4, 0, 0, 0 }, RegistryValueKind.Binary);
+			key.Close();
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key2.Close();
+		}
+		
+		private void sLIAntialiasingToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
+			key.SetValue("D3DOGL_12677978", new byte[] { 151, 7, 6, 41 }, RegistryValueKind.Binary);
+			key.Close();
+		}
 	}
 }
