@@ -9,6 +9,20 @@ namespace NVTray
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		public Form1()
+		{
+			InitializeComponent();
+
+			//Hand on the read-backs that check the current settings when a submenu opens
+			openGLToolStripMenuItem.DropDown.Opening += new CancelEventHandler(openGLToolStripMenuItem_Opening);
+			direct3DToolStripMenuItem.DropDown.Opening += new CancelEventHandler(direct3DToolStripMenuItem_Opening);
+			imageSettingsToolStripMenuItem.DropDown.Opening += new CancelEventHandler(imageSettingsToolStripMenuItem_Opening);
+			antiAliasingToolStripMenuItem.DropDown.Opening += new CancelEventHandler(antiAliasingToolStripMenuItem_Opening);
+			anisotropicFilteringToolStripMenuItem.DropDown.Opening += new CancelEventHandler(anisotropicFilteringToolStripMenuItem_Opening);
+			hardwareToolStripMenuItem.DropDown.Opening += new CancelEventHandler(hardwareToolStripMenuItem_Opening);
+			SLIModestoolStripMenuItem.DropDown.Opening += new CancelEventHandler(SLIModestoolStripMenuItem_Opening);
+		}
+
 		protected override void OnActivated(EventArgs e)
 		{
 			//Set the form height to default for new form design
@@ -906,6 +920,222 @@ namespace NVTray
 				//Notify user on verified registry entries that must be DWORD/Binary, Partial restore from official registry file
 				MessageBox.Show("Registry entries used by the NVIDIA control panel should be of type BINARY or DWORD! Please use the NVIDIA control panel to Restore the correct values before continuing.", "Registry values invalid or missing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
+		}
+
+		//Each box writes the value that OnActivated reads back as its state
+		private void SetTweak(String subKey, String name, int value)
+		{
+			RegistryKey key = Registry.LocalMachine.CreateSubKey(subKey);
+			key.SetValue(name, value, RegistryValueKind.DWord);
+			key.Close();
+		}
+
+		private void checkBoxActiveClocking_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplEnableActiveClocking", checkBoxActiveClocking.Checked ? 1 : 0);
+		}
+
+		private void checkBoxFanControl_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplEnableFanControl", checkBoxFanControl.Checked ? 3 : 0);
+		}
+
+		private void checkBoxGPUThreshold_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplThermalSettings", checkBoxGPUThreshold.Checked ? 32 : 0);
+		}
+
+		private void checkBoxAdditionalInfo_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplEnableAdditionalInfoPage", checkBoxAdditionalInfo.Checked ? 1 : 0);
+		}
+
+		private void checkBoxAGPSettings_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplEnableAGPSettingsPage", checkBoxAGPSettings.Checked ? 1 : 0);
+		}
+
+		private void checkBoxAppProfiles_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplEnableAppProfilePage", checkBoxAppProfiles.Checked ? 1 : 0);
+		}
+
+		private void checkBoxOverrides_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplDisableRefreshRatePage", checkBoxOverrides.Checked ? 0 : 1);
+		}
+
+		private void checkBoxDebugging_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplEnableTroubleshootingPage", checkBoxDebugging.Checked ? 1 : 0);
+		}
+
+		private void checkBoxForceTV_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplAllowForceTVDetection", checkBoxForceTV.Checked ? 1 : 0);
+		}
+
+		private void checkBoxOverscanShift_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplOverscanShift", checkBoxOverscanShift.Checked ? 1 : 0);
+		}
+
+		private void checkBoxTwinView_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "TwinViewCapsOverride", checkBoxTwinView.Checked ? 1 : 0);
+		}
+
+		private void checkBoxVMR_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NVCplShowEnableVMR", checkBoxVMR.Checked ? 1 : 0);
+		}
+
+		private void checkBoxOpenGLAccel_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "NvCplEnableOGLAccel", checkBoxOpenGLAccel.Checked ? 1 : 0);
+		}
+
+		private void checkBoxDefaultSwapInterval_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak\\Defaults\\OpenGL", "DefaultSwapInterval", checkBoxDefaultSwapInterval.Checked ? 1 : 0);
+		}
+
+		private void checkBoxGLSLShaders_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\OpenGL\\Debug", "ShaderObjects", checkBoxGLSLShaders.Checked ? 1 : 0);
+		}
+
+		private void checkBoxShowAllViewerTypes_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\Stereo3D", "ShowAllViewerTypes", checkBoxShowAllViewerTypes.Checked ? 1 : 0);
+		}
+
+		private void checkBoxStereoViewer_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\Stereo3D", "StereoViewer", checkBoxStereoViewer.Checked ? 1 : 0);
+		}
+
+		private void checkBoxAutoRestartShell_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon", "AutoRestartShell", checkBoxAutoRestartShell.Checked ? 1 : 0);
+		}
+
+		private void checkBoxClearPagefile_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SYSTEM\\CurrentControlSet\\Control\\Session Manager\\Memory Management", "ClearPageFileAtShutdown", checkBoxClearPagefile.Checked ? 1 : 0);
+		}
+
+		private void checkBoxDisablePaging_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SYSTEM\\CurrentControlSet\\Control\\Session Manager\\Memory Management", "DisablePagingExecutive", checkBoxDisablePaging.Checked ? 1 : 0);
+		}
+
+		private void checkBoxLargeSystemCache_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTweak("SYSTEM\\CurrentControlSet\\Control\\Session Manager\\Memory Management", "LargeSystemCache", checkBoxLargeSystemCache.Checked ? 1 : 0);
+		}
+
+		private void comboBoxCoolbits_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			//Coolbits of each item: Additional Direct3D 1, Clock Frequency 2, SLI Profiles 0x18, All options 0xFFFFFFFF
+			int[] coolBits = { 0, 1, 2, 3, 0x18, 0x19, 0x1A, 0x1B, -1 };
+			SetTweak("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak", "CoolBits", coolBits[comboBoxCoolbits.SelectedIndex]);
+		}
+
+		//The NVIDIA option boxes, without the Advanced Windows Tweaks
+		private CheckBox[] NVIDIAOptionBoxes()
+		{
+			return new CheckBox[] { checkBoxGPUThreshold, checkBoxActiveClocking, checkBoxFanControl, checkBoxStereoViewer, checkBoxShowAllViewerTypes,
+				checkBoxOpenGLAccel, checkBoxGLSLShaders, checkBoxDefaultSwapInterval, checkBoxOverscanShift, checkBoxForceTV, checkBoxVMR, checkBoxTwinView,
+				checkBoxAppProfiles, checkBoxAdditionalInfo, checkBoxAGPSettings, checkBoxOverrides, checkBoxDebugging };
+		}
+
+		private void buttonEnableAll_Click(object sender, EventArgs e)
+		{
+			foreach(CheckBox box in NVIDIAOptionBoxes())
+			{
+				//GLSL Shaders and Default SwapInterval are for older drivers only
+				if(box != checkBoxGLSLShaders && box != checkBoxDefaultSwapInterval)
+				{
+					box.Checked = true;
+				}
+			}
+		}
+
+		private void buttonRestoreDefaults_Click(object sender, EventArgs e)
+		{
+			//Show the boxes as a fresh driver does, then remove what they wrote
+			foreach(CheckBox box in NVIDIAOptionBoxes())
+			{
+				box.Checked = (box == checkBoxAppProfiles);
+			}
+			RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak");
+			foreach(String name in new String[] { "NvCplEnableActiveClocking", "NvCplEnableFanControl", "NvCplThermalSettings", "NvCplEnableAdditionalInfoPage",
+				"NvCplEnableAGPSettingsPage", "NvCplEnableAppProfilePage", "NvCplDisableRefreshRatePage", "NvCplEnableTroubleshootingPage",
+				"NvCplAllowForceTVDetection", "NvCplOverscanShift", "TwinViewCapsOverride", "NVCplShowEnableVMR", "NvCplEnableOGLAccel" })
+			{
+				key.DeleteValue(name, false);
+			}
+			key.Close();
+			RegistryKey key2 = Registry.LocalMachine.CreateSubKey("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak\\Defaults\\OpenGL");
+			key2.DeleteValue("DefaultSwapInterval", false);
+			key2.Close();
+			RegistryKey key3 = Registry.LocalMachine.CreateSubKey("SOFTWARE\\NVIDIA Corporation\\Global\\OpenGL\\Debug");
+			key3.DeleteValue("ShaderObjects", false);
+			key3.Close();
+			RegistryKey key4 = Registry.LocalMachine.CreateSubKey("SOFTWARE\\NVIDIA Corporation\\Global\\Stereo3D");
+			key4.DeleteValue("ShowAllViewerTypes", false);
+			key4.DeleteValue("StereoViewer", false);
+			key4.Close();
+		}
+
+		private void advancedWindowsTweaksToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			advancedWindowsTweaksToolStripMenuItem1.Checked = !advancedWindowsTweaksToolStripMenuItem1.Checked;
+			//The Advanced Windows Tweaks sit below the default height
+			Height = advancedWindowsTweaksToolStripMenuItem1.Checked ? 490 : 365;
+		}
+
+		private void toolStripMenuItemRunatStartup_Click(object sender, EventArgs e)
+		{
+			toolStripMenuItemRunatStartup.Checked = !toolStripMenuItemRunatStartup.Checked;
+			RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
+			if(toolStripMenuItemRunatStartup.Checked)
+			{
+				key.SetValue("NVTray", '"' + Directory.GetCurrentDirectory() + "\\NVTray.exe" + '"');
+			}
+			else
+			{
+				key.DeleteValue("NVTray", false);
+			}
+			key.Close();
+		}
+
+		private void showVideo0RegKeyToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			showVideo0RegKeyToolStripMenuItem.Checked = !showVideo0RegKeyToolStripMenuItem.Checked;
+			labelVideo.Visible = showVideo0RegKeyToolStripMenuItem.Checked;
+			textBoxVideo.Visible = showVideo0RegKeyToolStripMenuItem.Checked;
+		}
+
+		private void labelVideo_DoubleClick(object sender, EventArgs e)
+		{
+			textBoxVideo.ReadOnly = false;
+		}
+
+		private void INFViewerToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog openInf = new OpenFileDialog();
+			openInf.Filter = "Setup Information (*.inf)|*.inf";
+			if(openInf.ShowDialog() == DialogResult.OK)
+			{
+				System.Diagnostics.Process.Start("notepad.exe", '"' + openInf.FileName + '"');
+			}
+		}
+
+		private void nVTrayToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			MinimizeInTray();
 		}
 	}
 }
