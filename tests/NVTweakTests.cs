@@ -93,9 +93,16 @@ namespace NVTray.Tests
 			const string run = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run";
 			OpenNVTweak();
 			Item("toolStripMenuItemRunatStartup").PerformClick();
-			Assert.AreEqual('"' + Directory.GetCurrentDirectory() + "\\NVTray.exe" + '"', Value(run, "NVTray"));
+			string path = '"' + Application.StartupPath + "\\NVTray.exe" + '"';
+			Assert.AreEqual(path, Value(run, "NVTray"));
+
+			//Started at logon, the working directory is another folder: the value still names the program
+			string currDir = Directory.GetCurrentDirectory();
+			Directory.SetCurrentDirectory(Path.GetTempPath());
 			OpenNVTweak();
+			Directory.SetCurrentDirectory(currDir);
 			Assert.IsTrue(Item("toolStripMenuItemRunatStartup").Checked);
+			Assert.AreEqual(path, Value(run, "NVTray"));
 
 			Item("toolStripMenuItemRunatStartup").PerformClick();
 			Assert.IsNull(Value(run, "NVTray"));

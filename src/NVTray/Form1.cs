@@ -45,7 +45,7 @@ namespace NVTray
 				toolStripMenuItemRunatStartup.Checked = true;
 
 				//Break out our startup path so it works anywhere
-				String currDir = Directory.GetCurrentDirectory();
+				String currDir = Application.StartupPath;
 
 				//This will rewrite path on load even if they move the location manually
 				RegistryKey regCreateKeyStartup = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
@@ -1102,7 +1102,7 @@ namespace NVTray
 			RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
 			if(toolStripMenuItemRunatStartup.Checked)
 			{
-				key.SetValue("NVTray", '"' + Directory.GetCurrentDirectory() + "\\NVTray.exe" + '"');
+				key.SetValue("NVTray", '"' + Application.StartupPath + "\\NVTray.exe" + '"');
 			}
 			else
 			{
