@@ -37,7 +37,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             int mint = Convert.ToInt32(mobj);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -96,7 +96,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj02);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -134,7 +134,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj03);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -172,7 +172,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj04);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -210,7 +210,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj05);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -247,7 +247,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             int mint = Convert.ToInt32(mobj06);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -303,7 +303,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj023);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -374,7 +374,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -450,7 +450,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             int mint = Convert.ToInt32(mobj2);
-                            registryValue0 = Convert.ToString(mint, 16);
+                            registryValue0 = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -502,7 +502,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             int mint = Convert.ToInt32(mobj);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -689,7 +689,7 @@ namespace NVTray
         					break;
         				case Microsoft.Win32.RegistryValueKind.DWord:
         					int mint = Convert.ToInt32(mobj);
-        					registryValue = Convert.ToString(mint, 16);
+        					registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
         					break;
         			}
         		}
@@ -764,7 +764,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             int mint = Convert.ToInt32(mobj);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -862,7 +862,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj);
-                            registryValue = Convert.ToString(mint, 16);
+                            registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -898,7 +898,7 @@ namespace NVTray
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
                             uint mint = Convert.ToUInt32(mobj1);
-                            registryValue0 = Convert.ToString(mint, 16);
+                            registryValue0 = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
                 }
@@ -1018,7 +1018,7 @@ namespace NVTray
                                     break;
                                 case Microsoft.Win32.RegistryValueKind.DWord:
                                     uint mint = Convert.ToUInt32(mobj2);
-                                    registryValue0 = Convert.ToString(mint, 16);
+                                    registryValue0 = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                                     break;
                             }
                         }

@@ -68,10 +68,11 @@ namespace NVTray.Tests
 			return BitConverter.ToString((byte[])Value(RegistrySeed.VideoKey, name)).Replace("-", "");
 		}
 
-		protected static void SetVideoValue(string name, byte[] value)
+		//A byte[] is written as Binary, an int as a DWORD
+		protected static void SetVideoValue(string name, object value)
 		{
 			RegistryKey rk = Registry.LocalMachine.CreateSubKey(RegistrySeed.VideoKey);
-			rk.SetValue(name, value, RegistryValueKind.Binary);
+			rk.SetValue(name, value);
 			rk.Close();
 		}
 	}

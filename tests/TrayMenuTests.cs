@@ -49,6 +49,12 @@ namespace NVTray.Tests
 		{
 			AssertChoice(new string[] { "direct3DToolStripMenuItem", "D3DLevelOfDetailToolStripMenuItem" }, "D3DlowQualityToolStripMenuItem",
 				"D3D_88481200", "06000000", "D3DhighQualityToolStripMenuItem", "D3DmediumQualityToolStripMenuItem");
+
+			//The same setting held as a DWORD
+			SetVideoValue("D3D_88481200", 0);
+			OpenMenu("direct3DToolStripMenuItem", "D3DLevelOfDetailToolStripMenuItem");
+			Assert.IsTrue(Item("D3DmediumQualityToolStripMenuItem").Checked);
+			Assert.IsFalse(Item("D3DlowQualityToolStripMenuItem").Checked);
 		}
 
 		[Test]
@@ -116,6 +122,15 @@ namespace NVTray.Tests
 			Assert.AreEqual("GeForce 7800 GTX", Item("GPUDescriptionToolStripMenuItem").Text);
 			Assert.IsFalse(Item("SLIModestoolStripMenuItem").Enabled);
 			Assert.AreEqual("SLI Modes !Disabled", Item("SLIModestoolStripMenuItem").Text);
+
+			//MB_Enable held as a DWORD
+			SetVideoValue("MB_Enable", 0);
+			OpenMenu("hardwareToolStripMenuItem");
+			Assert.IsFalse(Item("SLIModestoolStripMenuItem").Enabled);
+			SetVideoValue("MB_Enable", 1);
+			OpenMenu("hardwareToolStripMenuItem");
+			Assert.AreEqual("GeForce 7800 GTX in SLI", Item("GPUDescriptionToolStripMenuItem").Text);
+			Assert.IsTrue(Item("SLIModestoolStripMenuItem").Enabled);
 		}
 	}
 }
