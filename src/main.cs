@@ -1034,7 +1034,7 @@ namespace NVTray
                         {
                             GPUDescriptionToolStripMenuItem.Text = mobj1.ToString().Replace("NVIDIA ","") + " in SLI";
                         }
-                        else
+                        if (registryValue0 != "00000000")
                         {
                             SLIModestoolStripMenuItem.Text = "SLI Modes";
                             SLIModestoolStripMenuItem.Enabled = true;//enable the sub-items
