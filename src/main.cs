@@ -340,6 +340,13 @@ namespace NVTray
                     D3DMipmapstrilinearToolStripMenuItem.Checked = false;
                     OGLMipmapsforceTrilinearToolStripMenuItem.Checked = false;
                 }
+                myRegKey.Close();
+                mRegKey4.Close();
+                mRegKey5.Close();
+                mRegKey6.Close();
+                mRegKey7.Close();
+                mRegKey8.Close();
+                oglRegKey23.Close();
             }
             catch (Exception)
             {

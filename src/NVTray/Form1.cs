@@ -914,6 +914,7 @@ namespace NVTray
 				{
 					textureSharpeningToolStripMenuItem.Checked = false;
 				}
+				lm.Close();
 			}
 			catch(Exception)
 			{
