@@ -609,13 +609,13 @@ namespace NVTray
 					switch (valueKind)
 					{
 						case RegistryValueKind.Binary:
-							byte[] mouseSpeed = (byte[])objOglLODBias;            
-							hexValue = BitConverter.ToString(mouseSpeed).Replace("-","");
+							byte[] getBytes = (byte[])objOglLODBias;            
+							hexValue = BitConverter.ToString(getBytes).Replace("-","");
 							break;
 
 						case RegistryValueKind.DWord:
-							Int32 ms = Convert.ToInt32(objOglLODBias);
-							hexValue = BitConverter.ToString(BitConverter.GetBytes(ms)).Replace("-","");
+							Int32 getHex = Convert.ToInt32(objOglLODBias);
+							hexValue = BitConverter.ToString(BitConverter.GetBytes(getHex)).Replace("-","");
 							break;
 					}
 				}
@@ -658,13 +658,13 @@ namespace NVTray
 					switch (valueKind)
 					{
 						case RegistryValueKind.Binary:
-							byte[] mouseSpeed = (byte[])objOglMipMapDetailLevelVar;            
-							hexValue = BitConverter.ToString(mouseSpeed).Replace("-","");
+							byte[] getBytes = (byte[])objOglMipMapDetailLevelVar;            
+							hexValue = BitConverter.ToString(getBytes).Replace("-","");
 							break;
 
 						case RegistryValueKind.DWord:
-							Int32 ms = Convert.ToInt32(objOglMipMapDetailLevelVar);
-							hexValue = BitConverter.ToString(BitConverter.GetBytes(ms)).Replace("-","");
+							Int32 getHex = Convert.ToInt32(objOglMipMapDetailLevelVar);
+							hexValue = BitConverter.ToString(BitConverter.GetBytes(getHex)).Replace("-","");
 							break;
 					}
 				}
@@ -691,8 +691,8 @@ namespace NVTray
 					switch (valueKind)
 					{
 						case RegistryValueKind.Binary:
-							byte[] mouseSpeed = (byte[])objOglAnisoFiltering;            
-							hexValue = BitConverter.ToString(mouseSpeed).Replace("-","");
+							byte[] getBytes = (byte[])objOglAnisoFiltering;            
+							hexValue = BitConverter.ToString(getBytes).Replace("-","");
 							break;
 
 						case RegistryValueKind.DWord:
@@ -724,8 +724,8 @@ namespace NVTray
 					switch (valueKind)
 					{
 						case RegistryValueKind.Binary:
-							byte[] mouseSpeed = (byte[])objOglAnisSample;            
-							hexValue = BitConverter.ToString(mouseSpeed).Replace("-","");
+							byte[] getBytes = (byte[])objOglAnisSample;            
+							hexValue = BitConverter.ToString(getBytes).Replace("-","");
 							break;
 
 						case RegistryValueKind.DWord:
@@ -808,13 +808,13 @@ namespace NVTray
 					switch (valueKind)
 					{
 						case RegistryValueKind.Binary:
-							byte[] mouseSpeed = (byte[])objD3dOglMipLevel;            
-							hexValue = BitConverter.ToString(mouseSpeed).Replace("-","");
+							byte[] getBytes = (byte[])objD3dOglMipLevel;            
+							hexValue = BitConverter.ToString(getBytes).Replace("-","");
 							break;
 
 						case RegistryValueKind.DWord:
-							Int32 ms = Convert.ToInt32(objD3dOglMipLevel);
-							hexValue = BitConverter.ToString(BitConverter.GetBytes(ms)).Replace("-","");
+							Int32 getHex = Convert.ToInt32(objD3dOglMipLevel);
+							hexValue = BitConverter.ToString(BitConverter.GetBytes(getHex)).Replace("-","");
 							break;
 					}
 				}
@@ -863,8 +863,8 @@ namespace NVTray
 					switch (valueKind)
 					{
 						case RegistryValueKind.Binary:
-							byte[] mouseSpeed = (byte[])objOGLS3TCQuality;            
-							hexValue = BitConverter.ToString(mouseSpeed).Replace("-","");
+							byte[] getBytes = (byte[])objOGLS3TCQuality;            
+							hexValue = BitConverter.ToString(getBytes).Replace("-","");
 							break;
 
 						case RegistryValueKind.DWord:
@@ -896,8 +896,8 @@ namespace NVTray
 					switch (valueKind)
 					{
 						case RegistryValueKind.Binary:
-							byte[] mouseSpeed = (byte[])objOGLTextureSharpening;            
-							hexValue = BitConverter.ToString(mouseSpeed).Replace("-","");
+							byte[] getBytes = (byte[])objOGLTextureSharpening;            
+							hexValue = BitConverter.ToString(getBytes).Replace("-","");
 							break;
 
 						case RegistryValueKind.DWord:
