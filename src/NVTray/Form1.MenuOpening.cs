@@ -76,26 +76,26 @@ namespace NVTray
 
                 registryValue = "";
 
-                Microsoft.Win32.RegistryKey mRegKey4 = Microsoft.Win32.Registry.LocalMachine;
-                mRegKey4 = mRegKey4.OpenSubKey(textBoxVideo.Text);
+                Microsoft.Win32.RegistryKey mRegKeyTrilinear = Microsoft.Win32.Registry.LocalMachine;
+                mRegKeyTrilinear = mRegKeyTrilinear.OpenSubKey(textBoxVideo.Text);
                 //get Trilinear Texture Filtering value
-                Object mobj02 = mRegKey4.GetValue("D3D_94118636"); //id to enable/disable trilinear Texture Filtering.
-                if (mobj02 == null)
+                Object mobjTrilinear = mRegKeyTrilinear.GetValue("D3D_94118636"); //id to enable/disable trilinear Texture Filtering.
+                if (mobjTrilinear == null)
                 {
                     registryValue = "00000000";
                 }
                 else
                 {
-                    Microsoft.Win32.RegistryValueKind mregkind = mRegKey4.GetValueKind("D3D_94118636");
+                    Microsoft.Win32.RegistryValueKind mregkind = mRegKeyTrilinear.GetValueKind("D3D_94118636");
 
                     switch (mregkind)
                     {
                         case Microsoft.Win32.RegistryValueKind.Binary:
-                            byte[] mbytes = (byte[])mobj02;
+                            byte[] mbytes = (byte[])mobjTrilinear;
                             registryValue = BitConverter.ToString(mbytes).Replace("-", "");
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
-                            uint mint = Convert.ToUInt32(mobj02);
+                            uint mint = Convert.ToUInt32(mobjTrilinear);
                             registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
@@ -114,26 +114,26 @@ namespace NVTray
 
                 registryValue = "";
 
-                Microsoft.Win32.RegistryKey mRegKey5 = Microsoft.Win32.Registry.LocalMachine;
-                mRegKey5 = mRegKey5.OpenSubKey(textBoxVideo.Text);
+                Microsoft.Win32.RegistryKey mRegKeyAnisoMip = Microsoft.Win32.Registry.LocalMachine;
+                mRegKeyAnisoMip = mRegKeyAnisoMip.OpenSubKey(textBoxVideo.Text);
                 //get Anisotropic Mip Filter registry value
-                Object mobj03 = mRegKey5.GetValue("D3D_40792312"); //id to enable/disable Anisotropic Mip Filter.
-                if (mobj03 == null)
+                Object mobjAnisoMip = mRegKeyAnisoMip.GetValue("D3D_40792312"); //id to enable/disable Anisotropic Mip Filter.
+                if (mobjAnisoMip == null)
                 {
                     registryValue = "00000000";
                 }
                 else
                 {
-                    Microsoft.Win32.RegistryValueKind mregkind = mRegKey5.GetValueKind("D3D_40792312");
+                    Microsoft.Win32.RegistryValueKind mregkind = mRegKeyAnisoMip.GetValueKind("D3D_40792312");
 
                     switch (mregkind)
                     {
                         case Microsoft.Win32.RegistryValueKind.Binary:
-                            byte[] mbytes = (byte[])mobj03;
+                            byte[] mbytes = (byte[])mobjAnisoMip;
                             registryValue = BitConverter.ToString(mbytes).Replace("-", "");
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
-                            uint mint = Convert.ToUInt32(mobj03);
+                            uint mint = Convert.ToUInt32(mobjAnisoMip);
                             registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
@@ -152,26 +152,26 @@ namespace NVTray
 
                 registryValue = "";
 
-                Microsoft.Win32.RegistryKey mRegKey6 = Microsoft.Win32.Registry.LocalMachine;
-                mRegKey6 = mRegKey6.OpenSubKey(textBoxVideo.Text);
+                Microsoft.Win32.RegistryKey mRegKeyAnisoSample = Microsoft.Win32.Registry.LocalMachine;
+                mRegKeyAnisoSample = mRegKeyAnisoSample.OpenSubKey(textBoxVideo.Text);
                 //get Anisotropic Sample Optimization registry value
-                Object mobj04 = mRegKey6.GetValue("D3D_30913648"); //id to change Anisotropic Sample Optimization enable/disable
-                if (mobj04 == null)
+                Object mobjAnisoSample = mRegKeyAnisoSample.GetValue("D3D_30913648"); //id to change Anisotropic Sample Optimization enable/disable
+                if (mobjAnisoSample == null)
                 {
                     registryValue = "01000000";
                 }
                 else
                 {
-                    Microsoft.Win32.RegistryValueKind mregkind = mRegKey6.GetValueKind("D3D_30913648");
+                    Microsoft.Win32.RegistryValueKind mregkind = mRegKeyAnisoSample.GetValueKind("D3D_30913648");
 
                     switch (mregkind)
                     {
                         case Microsoft.Win32.RegistryValueKind.Binary:
-                            byte[] mbytes = (byte[])mobj04;
+                            byte[] mbytes = (byte[])mobjAnisoSample;
                             registryValue = BitConverter.ToString(mbytes).Replace("-", "");
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
-                            uint mint = Convert.ToUInt32(mobj04);
+                            uint mint = Convert.ToUInt32(mobjAnisoSample);
                             registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
@@ -190,26 +190,26 @@ namespace NVTray
 
                 registryValue = "";
 
-                Microsoft.Win32.RegistryKey mRegKey7 = Microsoft.Win32.Registry.LocalMachine;
-                mRegKey7 = mRegKey7.OpenSubKey(textBoxVideo.Text);
+                Microsoft.Win32.RegistryKey mRegKeyNegLOD = Microsoft.Win32.Registry.LocalMachine;
+                mRegKeyNegLOD = mRegKeyNegLOD.OpenSubKey(textBoxVideo.Text);
                 //get Negative LOD bias Clamping registry value
-                Object mobj05 = mRegKey7.GetValue("D3D_16579523"); //id to change Negative LOD bias Clamping enable/disable
-                if (mobj05 == null)
+                Object mobjNegLOD = mRegKeyNegLOD.GetValue("D3D_16579523"); //id to change Negative LOD bias Clamping enable/disable
+                if (mobjNegLOD == null)
                 {
                     registryValue = "00000000";
                 }
                 else
                 {
-                    Microsoft.Win32.RegistryValueKind mregkind = mRegKey7.GetValueKind("D3D_16579523");
+                    Microsoft.Win32.RegistryValueKind mregkind = mRegKeyNegLOD.GetValueKind("D3D_16579523");
 
                     switch (mregkind)
                     {
                         case Microsoft.Win32.RegistryValueKind.Binary:
-                            byte[] mbytes = (byte[])mobj05;
+                            byte[] mbytes = (byte[])mobjNegLOD;
                             registryValue = BitConverter.ToString(mbytes).Replace("-", "");
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
-                            uint mint = Convert.ToUInt32(mobj05);
+                            uint mint = Convert.ToUInt32(mobjNegLOD);
                             registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
@@ -227,26 +227,26 @@ namespace NVTray
                 /////    D3D vertical sync	
                 registryValue = "";
 
-                Microsoft.Win32.RegistryKey mRegKey8 = Microsoft.Win32.Registry.LocalMachine;
-                mRegKey8 = mRegKey8.OpenSubKey(textBoxVideo.Text);
+                Microsoft.Win32.RegistryKey mRegKeyVsync = Microsoft.Win32.Registry.LocalMachine;
+                mRegKeyVsync = mRegKeyVsync.OpenSubKey(textBoxVideo.Text);
                 //get vertical sync registry value
-                Object mobj06 = mRegKey8.GetValue("D3D_60461791"); //id to change Vsync mode
-                if (mobj06 == null)
+                Object mobjVsync = mRegKeyVsync.GetValue("D3D_60461791"); //id to change Vsync mode
+                if (mobjVsync == null)
                 {
                     registryValue = "92529260";
                 }
                 else
                 {
-                    Microsoft.Win32.RegistryValueKind mregkind = mRegKey8.GetValueKind("D3D_60461791");
+                    Microsoft.Win32.RegistryValueKind mregkind = mRegKeyVsync.GetValueKind("D3D_60461791");
 
                     switch (mregkind)
                     {
                         case Microsoft.Win32.RegistryValueKind.Binary:
-                            byte[] mbytes = (byte[])mobj06;
+                            byte[] mbytes = (byte[])mobjVsync;
                             registryValue = BitConverter.ToString(mbytes).Replace("-", "");
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
-                            int mint = Convert.ToInt32(mobj06);
+                            int mint = Convert.ToInt32(mobjVsync);
                             registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
@@ -283,26 +283,26 @@ namespace NVTray
                 /////    OpenGL	Mipmapping Mode
                 registryValue = "";
 
-                Microsoft.Win32.RegistryKey oglRegKey23 = Microsoft.Win32.Registry.LocalMachine;
-                oglRegKey23 = oglRegKey23.OpenSubKey(textBoxVideo.Text);
+                Microsoft.Win32.RegistryKey mRegKeyMipmaps = Microsoft.Win32.Registry.LocalMachine;
+                mRegKeyMipmaps = mRegKeyMipmaps.OpenSubKey(textBoxVideo.Text);
                 //get mipmap mode registry value
-                Object mobj023 = oglRegKey23.GetValue("D3DOGL_03385531"); //id to change Mipmap mode
-                if (mobj023 == null)
+                Object mobjMipmaps = mRegKeyMipmaps.GetValue("D3DOGL_03385531"); //id to change Mipmap mode
+                if (mobjMipmaps == null)
                 {
                     registryValue = "00000000";
                 }
                 else
                 {
-                    Microsoft.Win32.RegistryValueKind mregkind = oglRegKey23.GetValueKind("D3DOGL_03385531");
+                    Microsoft.Win32.RegistryValueKind mregkind = mRegKeyMipmaps.GetValueKind("D3DOGL_03385531");
 
                     switch (mregkind)
                     {
                         case Microsoft.Win32.RegistryValueKind.Binary:
-                            byte[] mbytes = (byte[])mobj023;
+                            byte[] mbytes = (byte[])mobjMipmaps;
                             registryValue = BitConverter.ToString(mbytes).Replace("-", "");
                             break;
                         case Microsoft.Win32.RegistryValueKind.DWord:
-                            uint mint = Convert.ToUInt32(mobj023);
+                            uint mint = Convert.ToUInt32(mobjMipmaps);
                             registryValue = BitConverter.ToString(BitConverter.GetBytes(mint)).Replace("-", "");
                             break;
                     }
@@ -341,12 +341,12 @@ namespace NVTray
                     OGLMipmapsforceTrilinearToolStripMenuItem.Checked = false;
                 }
                 myRegKey.Close();
-                mRegKey4.Close();
-                mRegKey5.Close();
-                mRegKey6.Close();
-                mRegKey7.Close();
-                mRegKey8.Close();
-                oglRegKey23.Close();
+                mRegKeyTrilinear.Close();
+                mRegKeyAnisoMip.Close();
+                mRegKeyAnisoSample.Close();
+                mRegKeyNegLOD.Close();
+                mRegKeyVsync.Close();
+                mRegKeyMipmaps.Close();
             }
             catch (Exception)
             {

@@ -525,9 +525,9 @@ namespace NVTray
 		{
 			//Verify NVTweak key is present before allowing user to access UI as we are designed for NVIDIA Cards Only and
 			//will then have a path to determine Video Card to adjust
-			RegistryKey rk001 = Registry.LocalMachine;
-			rk001 = rk001.OpenSubKey("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak");
-			if(rk001 == null)
+			RegistryKey rkNVTweak = Registry.LocalMachine;
+			rkNVTweak = rkNVTweak.OpenSubKey("SOFTWARE\\NVIDIA Corporation\\Global\\NVTweak");
+			if(rkNVTweak == null)
 			{
 				notifyIcon1.Visible = false;
 				//No NVTweak Found
