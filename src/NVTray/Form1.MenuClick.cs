@@ -22,7 +22,7 @@ public partial class Form1 : System.Windows.Forms.Form
 			{
 				Process.Start("nvcplui.exe");
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				MessageBox.Show("This option requires that the new NVIDIA Control Panel be installed.", "Control Panel not found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
