@@ -581,54 +581,37 @@ public partial class Form1 : System.Windows.Forms.Form
 		
 		
 		// SLI rendering modes, each turning SLI antialiasing off
-		private void SLIautoToolStripMenuItem_Click(object sender, System.EventArgs e)
+		private void SetSLIMode(byte[] mode)
 		{
 			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key.SetValue("D3DOGL_67207556", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
+			key.SetValue("D3DOGL_67207556", mode, RegistryValueKind.Binary);
+			key.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
 			key.Close();
-			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
-			key2.Close();
+		}
+		
+		private void SLIautoToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			SetSLIMode(new byte[] { 0, 0, 0, 0 });
 		}
 		
 		private void splitFrameRenderingToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key.SetValue("D3DOGL_67207556", new byte[] { 2, 0, 0, 0 }, RegistryValueKind.Binary);
-			key.Close();
-			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
-			key2.Close();
+			SetSLIMode(new byte[] { 2, 0, 0, 0 });
 		}
 		
 		private void alternateFrameRenderingToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key.SetValue("D3DOGL_67207556", new byte[] { 1, 0, 0, 0 }, RegistryValueKind.Binary);
-			key.Close();
-			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
-			key2.Close();
+			SetSLIMode(new byte[] { 1, 0, 0, 0 });
 		}
 		
 		private void alternateFrameRendering2ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key.SetValue("D3DOGL_67207556", new byte[] { 1, 0, 67, 2 }, RegistryValueKind.Binary);
-			key.Close();
-			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
-			key2.Close();
+			SetSLIMode(new byte[] { 1, 0, 67, 2 });
 		}
 		
 		private void singleGPURenderingToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			RegistryKey key = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key.SetValue("D3DOGL_67207556", new byte[] { 4, 0, 0, 0 }, RegistryValueKind.Binary);
-			key.Close();
-			RegistryKey key2 = Registry.LocalMachine.CreateSubKey(this.textBoxVideo.Text);
-			key2.SetValue("D3DOGL_12677978", new byte[] { 0, 0, 0, 0 }, RegistryValueKind.Binary);
-			key2.Close();
+			SetSLIMode(new byte[] { 4, 0, 0, 0 });
 		}
 		
 		private void sLIAntialiasingToolStripMenuItem_Click(object sender, System.EventArgs e)
